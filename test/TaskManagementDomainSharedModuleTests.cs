@@ -1,0 +1,30 @@
+using System.Text.Json;
+using EvreVex.Vcp.TaskManagement.Localization;
+using Ixtetor.Vcp.Localization;
+using Ixtetor.Vcp.Localization.ExceptionHandling;
+using Ixtetor.Vcp.VirtualFileSystem;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
+using Volo.Abp;
+using Xunit;
+
+namespace EvreVex.Vcp.TaskManagement;
+
+public class TaskManagementDomainSharedModuleTests
+{
+    [Fact]
+    public void Host_starts_the_module_and_finds_a_text_for_each_error_code()
+    {
+        using var application = AbpApplicationFactory.Create<TaskManagementDomainSharedModule>();
+        application.Initialize();
+        T Options<T>() where T : class => application.ServiceProvider.GetRequiredService<IOptions<T>>().Value;
+
+        Assert.Equal(typeof(TaskManagementResource), Options<VcpExceptionLocalizationOptions>().CodeNamespaces[TaskManagementErrorCodes.Namespace]);
+        var path = Assert.Single(Options<VcpLocalizationOptions>().Resources[TaskManagementErrorCodes.Namespace].VirtualJsonPaths);
+        var fileSet = Assert.Single(Options<VcpVirtualFileSystemOptions>().FileSets);
+        using var json = JsonDocument.Parse(fileSet.GetFileInfo(path + "/en.json").CreateReadStream());
+        var texts = json.RootElement.GetProperty("texts");
+        Assert.NotEmpty(texts.GetProperty(TaskManagementErrorCodes.JobNameAlreadyExists).GetString());
+        Assert.NotEmpty(texts.GetProperty(TaskManagementErrorCodes.JobNotFoundInQueue).GetString());
+    }
+}
