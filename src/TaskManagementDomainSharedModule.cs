@@ -2,7 +2,7 @@ using EvreVex.Vcp.BackgroundTasks;
 using EvreVex.Vcp.TaskManagement.Localization;
 using Ixtetor.Vcp.Localization;
 using Ixtetor.Vcp.Localization.ExceptionHandling;
-using Ixtetor.Vcp.Modularity;
+using Volo.Abp.Modularity;
 using Ixtetor.Vcp.Validation;
 using Ixtetor.Vcp.VirtualFileSystem;
 
@@ -10,7 +10,7 @@ namespace EvreVex.Vcp.TaskManagement;
 
 [DependsOn(typeof(VcpValidationModule))]
 [DependsOn(typeof(VcpBackgroundTasksAbstractionsModule))]
-public class TaskManagementDomainSharedModule : VcpModule
+public class TaskManagementDomainSharedModule : AbpModule
 {
     public override void ConfigureServices(ServiceConfigurationContext context)
     {

@@ -1,26 +1,18 @@
 // Stand-ins for the parts of the Vcp framework that NuGet does not serve; modules are Volo.Abp's.
-global using Volo.Abp.Modularity;
 using System.Reflection;
-using Ixtetor.Vcp.Modularity;
 using Microsoft.Extensions.FileProviders;
-
-namespace Ixtetor.Vcp.Modularity
-{
-    public abstract class VcpModule : AbpModule
-    {
-    }
-}
+using Volo.Abp.Modularity;
 
 namespace Ixtetor.Vcp.Validation
 {
-    public class VcpValidationModule : VcpModule
+    public class VcpValidationModule : AbpModule
     {
     }
 }
 
 namespace EvreVex.Vcp.BackgroundTasks
 {
-    public class VcpBackgroundTasksAbstractionsModule : VcpModule
+    public class VcpBackgroundTasksAbstractionsModule : AbpModule
     {
     }
 }
