@@ -1,27 +1,27 @@
 using EvreVex.Vcp.BackgroundTasks;
 using EvreVex.Vcp.TaskManagement.Localization;
-using Ixtetor.Vcp.Localization;
-using Ixtetor.Vcp.Localization.ExceptionHandling;
+using Volo.Abp.Localization;
+using Volo.Abp.Localization.ExceptionHandling;
 using Volo.Abp.Modularity;
-using Ixtetor.Vcp.Validation;
-using Ixtetor.Vcp.VirtualFileSystem;
+using Volo.Abp.Validation;
+using Volo.Abp.VirtualFileSystem;
 
 namespace EvreVex.Vcp.TaskManagement;
 
-[DependsOn(typeof(VcpValidationModule))]
+[DependsOn(typeof(AbpValidationModule))]
 [DependsOn(typeof(VcpBackgroundTasksAbstractionsModule))]
 public class TaskManagementDomainSharedModule : AbpModule
 {
     public override void ConfigureServices(ServiceConfigurationContext context)
     {
-        Configure<VcpVirtualFileSystemOptions>(options =>
+        Configure<AbpVirtualFileSystemOptions>(options =>
         {
             // Embeds this assembly's files so the localization JSON below is reachable by virtual
             // path.
             options.FileSets.AddEmbedded<TaskManagementDomainSharedModule>();
         });
 
-        Configure<VcpLocalizationOptions>(options =>
+        Configure<AbpLocalizationOptions>(options =>
         {
             // The virtual path must match where the resource JSON files are embedded, or no texts
             // load.
@@ -30,7 +30,7 @@ public class TaskManagementDomainSharedModule : AbpModule
                 .AddVirtualJson("/EvreVex/Vcp/TaskManagement/Localization/Resources");
         });
 
-        Configure<VcpExceptionLocalizationOptions>(options =>
+        Configure<AbpExceptionLocalizationOptions>(options =>
         {
             // Error codes prefixed "TaskManagement:" resolve their message text from this
             // resource.

@@ -1,11 +1,11 @@
 using System.Text.Json;
 using EvreVex.Vcp.TaskManagement.Localization;
-using Ixtetor.Vcp.Localization;
-using Ixtetor.Vcp.Localization.ExceptionHandling;
-using Ixtetor.Vcp.VirtualFileSystem;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Volo.Abp;
+using Volo.Abp.Localization;
+using Volo.Abp.Localization.ExceptionHandling;
+using Volo.Abp.VirtualFileSystem;
 using Xunit;
 
 namespace EvreVex.Vcp.TaskManagement;
@@ -19,9 +19,9 @@ public class TaskManagementDomainSharedModuleTests
         application.Initialize();
         T Options<T>() where T : class => application.ServiceProvider.GetRequiredService<IOptions<T>>().Value;
 
-        Assert.Equal(typeof(TaskManagementResource), Options<VcpExceptionLocalizationOptions>().CodeNamespaces[TaskManagementErrorCodes.Namespace]);
-        var path = Assert.Single(Options<VcpLocalizationOptions>().Resources[TaskManagementErrorCodes.Namespace].VirtualJsonPaths);
-        var fileSet = Assert.Single(Options<VcpVirtualFileSystemOptions>().FileSets);
+        Assert.Equal(typeof(TaskManagementResource), Options<AbpExceptionLocalizationOptions>().CodeNamespaces[TaskManagementErrorCodes.Namespace]);
+        var path = Assert.Single(Options<AbpLocalizationOptions>().Resources[TaskManagementErrorCodes.Namespace].VirtualJsonPaths);
+        var fileSet = Assert.Single(Options<AbpVirtualFileSystemOptions>().FileSets);
         using var json = JsonDocument.Parse(fileSet.GetFileInfo(path + "/en.json").CreateReadStream());
         var texts = json.RootElement.GetProperty("texts");
         Assert.NotEmpty(texts.GetProperty(TaskManagementErrorCodes.JobNameAlreadyExists).GetString());

@@ -1,4 +1,4 @@
-using Ixtetor.Vcp.Localization;
+using Volo.Abp.Localization;
 
 namespace EvreVex.Vcp.TaskManagement.Localization;
 

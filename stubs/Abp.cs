@@ -1,11 +1,11 @@
-// Stand-ins for the parts of the Vcp framework that NuGet does not serve; modules are Volo.Abp's.
+// Stand-ins for the Volo.Abp framework parts and the background tasks module that NuGet does not serve.
 using System.Reflection;
 using Microsoft.Extensions.FileProviders;
 using Volo.Abp.Modularity;
 
-namespace Ixtetor.Vcp.Validation
+namespace Volo.Abp.Validation
 {
-    public class VcpValidationModule : AbpModule
+    public class AbpValidationModule : AbpModule
     {
     }
 }
@@ -17,9 +17,9 @@ namespace EvreVex.Vcp.BackgroundTasks
     }
 }
 
-namespace Ixtetor.Vcp.VirtualFileSystem
+namespace Volo.Abp.VirtualFileSystem
 {
-    public class VcpVirtualFileSystemOptions
+    public class AbpVirtualFileSystemOptions
     {
         public FileSetList FileSets { get; } = [];
     }
@@ -33,14 +33,14 @@ namespace Ixtetor.Vcp.VirtualFileSystem
     }
 }
 
-namespace Ixtetor.Vcp.Localization
+namespace Volo.Abp.Localization
 {
     public class LocalizationResourceNameAttribute(string name) : Attribute
     {
         public string Name { get; } = name;
     }
 
-    public class VcpLocalizationOptions
+    public class AbpLocalizationOptions
     {
         public LocalizationResourceDictionary Resources { get; } = [];
     }
@@ -67,9 +67,9 @@ namespace Ixtetor.Vcp.Localization
     }
 }
 
-namespace Ixtetor.Vcp.Localization.ExceptionHandling
+namespace Volo.Abp.Localization.ExceptionHandling
 {
-    public class VcpExceptionLocalizationOptions
+    public class AbpExceptionLocalizationOptions
     {
         public Dictionary<string, Type> CodeNamespaces { get; } = [];
 
